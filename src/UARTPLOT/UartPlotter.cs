@@ -45,11 +45,12 @@ namespace UARTPLOT
             {
                 // Each assignment fires the min/max handlers against the other box's current
                 // value. With the designer's Y Min of 300, a saved Y Max of 100 is raised to 301
-                // before Y Min is restored. A saved value outside a box's range throws and skips
-                // the rest of this block.
+                // before Y Min is restored, so Y Max is restored once more after Y Min. A saved
+                // value outside a box's range throws and skips the rest of this block.
                 numericUpDown_mergin.Value = Convert.ToInt32(UARTPlotter.Properties.Settings.Default.Mergin);
                 numericUpDownYMax.Value = Convert.ToInt32(UARTPlotter.Properties.Settings.Default.YMax);
                 numericUpDownYmin.Value = Convert.ToInt32(UARTPlotter.Properties.Settings.Default.YMin);
+                numericUpDownYMax.Value = Convert.ToInt32(UARTPlotter.Properties.Settings.Default.YMax);
                 numericUpDownHRGraphX.Value = Convert.ToInt32(UARTPlotter.Properties.Settings.Default.XData);
             }
             catch { }
@@ -357,10 +358,10 @@ namespace UARTPLOT
 
             if (checkBoxYAuto.Checked == true)
             {
-                // With doubles the /10 and *10 cancel. Min 20, max 80 and a margin of 10% give an
-                // addition of 6 and an axis from 14 to 96.
-                chartcontrolHR.ChartAreas["Default"].AxisY.Minimum = Convert.ToDouble((minY - addition) / 10) * 10;
-                chartcontrolHR.ChartAreas["Default"].AxisY.Maximum = Convert.ToDouble((maxY + addition) / 10 + 1) * 10;
+                // Rounds down to tens, and up to the next ten. Min 20, max 80 and a margin of 10%
+                // give an addition of 6 and an axis from 10 to 90.
+                chartcontrolHR.ChartAreas["Default"].AxisY.Minimum = Math.Floor((minY - addition) / 10) * 10;
+                chartcontrolHR.ChartAreas["Default"].AxisY.Maximum = Math.Floor((maxY + addition) / 10 + 1) * 10;
             }
             else
             {
@@ -532,6 +533,7 @@ namespace UARTPLOT
         {
             try
             {
+                serialPort.Close();
                 serialPort.Open();
                 timerAutoReconnect.Stop();
                 timerHR.Start();
