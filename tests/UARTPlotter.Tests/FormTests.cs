@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using UARTPlotter.Properties;
 using Xunit;
 
@@ -103,10 +104,10 @@ namespace UARTPLOT
                 Assert.Equal(new object[] { "1", false, "Red", "Temp" }, Values(grid.Rows[0]));
 
                 form.Call("drawGraph");
-                Assert.Empty(form.Get<System.Windows.Forms.DataVisualization.Charting.Chart>("chartcontrolHR").Series);
+                Assert.Empty(form.Get<Chart>("chartcontrolHR").Series);
                 grid.Rows[1].Cells[1].Value = true;
                 form.Call("drawGraph");
-                Assert.Equal("Line2", Assert.Single(form.Get<System.Windows.Forms.DataVisualization.Charting.Chart>("chartcontrolHR").Series).Name);
+                Assert.Equal("Line2", Assert.Single(form.Get<Chart>("chartcontrolHR").Series).Name);
 
                 grid.CurrentCell = grid.Rows[0].Cells[0];
                 form.Call("buttonGridDeleteRow_Click");
