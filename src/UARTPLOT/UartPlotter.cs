@@ -15,6 +15,7 @@ namespace UARTPLOT
         string FileName;
         System.IO.StreamWriter sw;
         ushort rawDataCount;
+        bool endingEdit;
 
         /// <summary>
         /// 1024 × 65536 doubles, 512 MiB, allocated when the form is built. The first index is the
@@ -206,7 +207,12 @@ namespace UARTPLOT
                         // file is made per connect, named to the second.
                         FileName = "Log\\UartPlotter_" + date1.ToString("yyyy_MM_dd_HH_mm_ss") + ".csv";
                         System.IO.Directory.CreateDirectory("Log");
-                        // false overwrites any file of the same name.
+                        // A writer kept open by an automatic disconnect is closed before it is
+                        // replaced. false overwrites any file of the same name.
+                        if (sw != null)
+                        {
+                            sw.Close();
+                        }
                         sw = new System.IO.StreamWriter(FileName, false, Encoding.GetEncoding("utf-8"));
                     }
 
@@ -215,6 +221,8 @@ namespace UARTPLOT
                 {
                     serialPort.Close();
                     timerHR.Stop();
+                    button_Connect.Text = "Connect";
+                    enableBoxes();
                     MessageBox.Show("The port is not available");
                 }
 
@@ -310,7 +318,7 @@ namespace UARTPLOT
             {
                 if (System.Convert.ToBoolean((dataGridView_LineData.Rows[i - 1].Cells[1] as DataGridViewCheckBoxCell).Value))
                 {
-                    if (dataGridView_LineData.Rows[i - 1].Cells[3].Value.ToString() != "")
+                    if (dataGridView_LineData.Rows[i - 1].Cells[3].Value.ToString() != "" && chartcontrolHR.Series.IndexOf(dataGridView_LineData.Rows[i - 1].Cells[3].Value.ToString()) < 0)
                     {
                         lineTitle[i] = dataGridView_LineData.Rows[i - 1].Cells[3].Value.ToString();
                     }
@@ -319,8 +327,8 @@ namespace UARTPLOT
                         lineTitle[i] = "Line" + i.ToString();
                     }
                     // Series names must be unique across enabled rows, because the chart rejects a
-                    // repeated name. Rows without a label get "Line" plus their 1-based row
-                    // number.
+                    // repeated name. Rows without a label, or with a label that an earlier row
+                    // took, get "Line" plus their 1-based row number.
                     chartcontrolHR.Series.Add(lineTitle[i]);
                     chartcontrolHR.Series[lineTitle[i]].ChartType = SeriesChartType.Line;
                     chartcontrolHR.Series[lineTitle[i]].Color = colorConvertFromText(dataGridView_LineData.Rows[i - 1].Cells[2].Value.ToString());
@@ -426,21 +434,23 @@ namespace UARTPLOT
                             textBoxLatestData.Text = readBuffer;
                             if (checkBoxLog.Checked)
                             {
-                                // Written as ReadLine returned it, without the NewLine string.
-                                sw.Write(readBuffer);
+                                // Written without the "\r" that ReadLine leaves, and ended with the
+                                // writer's line end, so "\n" and "\r\n" boards give the same lines.
+                                sw.WriteLine(readBuffer.TrimEnd('\r'));
                                 sw.Flush();
                             }
 
-                            // ReadLine drops the "\n" but leaves any "\r", hence the split on
-                            // '\r'. "1.5,2,3\r" gives 4 pieces, the last empty, so rawDataCount is
-                            // 4 and fields 1..3 are stored. The last piece is never stored. If the
-                            // piece before it does not parse, as in "1,2,3,\r", one more is
-                            // dropped.
-                            rawDataBuffer = readBuffer.Split(',','\r');
+                            // ReadLine drops the "\n" but leaves any "\r", so the line is given one
+                            // "\r" and split on it. "1.5,2,3\r" and "1.5,2,3" give 4 pieces, the
+                            // last empty, so rawDataCount is 4 and fields 1..3 are stored. The last
+                            // piece is never stored. If the piece before it does not parse, as in
+                            // "1,2,3,\r", one more is dropped. Numbers are read with a "." for the
+                            // decimal point, whatever the system's culture.
+                            rawDataBuffer = (readBuffer.TrimEnd('\r') + "\r").Split(',','\r');
                             rawDataCount = (ushort)rawDataBuffer.Length;
                             try
                             {
-                                Convert.ToDouble(rawDataBuffer[rawDataCount - 2]);
+                                Convert.ToDouble(rawDataBuffer[rawDataCount - 2], System.Globalization.CultureInfo.InvariantCulture);
                             }
                             catch
                             {
@@ -449,7 +459,7 @@ namespace UARTPLOT
 
                             for (y = 1; y < rawDataCount; y++)
                             {
-                                resultRawBuffer[(y-1), resultHRcounter] = Convert.ToDouble(rawDataBuffer[Convert.ToInt16(y - 1)]);
+                                resultRawBuffer[(y-1), resultHRcounter] = Convert.ToDouble(rawDataBuffer[Convert.ToInt16(y - 1)], System.Globalization.CultureInfo.InvariantCulture);
                             }
 
                             resultHRcounter++;
@@ -649,11 +659,15 @@ namespace UARTPLOT
 
         private void dataGridView_LineData_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            // Matches the column name as spelled in the designer.
-            if (dataGridView_LineData.Columns[e.ColumnIndex].Name == "ColmnEnable")
+            // Matches the column name as spelled in the designer. EndEdit can commit the cell
+            // again and raise this event once more (Mono does), so it is not called from within
+            // itself.
+            if (dataGridView_LineData.Columns[e.ColumnIndex].Name == "ColmnEnable" && !endingEdit)
             {
+                endingEdit = true;
                 dataGridView_LineData.Invalidate();
                 dataGridView_LineData.EndEdit();
+                endingEdit = false;
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -105,7 +106,14 @@ namespace UARTPLOT
 
                 form.Call("drawGraph");
                 Assert.Empty(form.Get<Chart>("chartcontrolHR").Series);
-                grid.Rows[1].Cells[1].Value = true;
+                // Ticked as a click does it: the cell is edited, then committed, with no error.
+                Exception error = null;
+                grid.DataError += (sender, e) => error = e.Exception;
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                grid.BeginEdit(false);
+                ((DataGridViewCheckBoxCell)grid.CurrentCell).EditingCellFormattedValue = true;
+                form.Call("dataGridView_LineData_CellContentClick", new DataGridViewCellEventArgs(1, 1));
+                Assert.Null(error);
                 form.Call("drawGraph");
                 Assert.Equal("Line2", Assert.Single(form.Get<Chart>("chartcontrolHR").Series).Name);
 

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
@@ -56,20 +57,31 @@ namespace UARTPLOT
         [Fact]
         public void ReceivedLinesAreShownStoredCountedAndOffered()
         {
-            using (Board board = new Board())
-            using (UartPlotter form = Plotter.Start())
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
             {
-                form.Connect(Board.Port);
-                board.Send(form, "1,300,7", "2,310,8", "12.5,320,9");
-                form.Call("timerHR_Tick");
+                using (Board board = new Board())
+                using (UartPlotter form = Plotter.Start())
+                {
+                    form.Connect(Board.Port);
+                    // The first line ends in "\n" alone, as some boards send it.
+                    board.Send(form, "1,300,7\n2,310,8", "12.5,320,9");
+                    form.Call("timerHR_Tick");
 
-                Assert.Equal("12.5,320,9", form.Get<TextBox>("textBoxLatestData").Text.TrimEnd('\r'));
-                double[,] fields = form.Get<double[,]>("resultRawBuffer");
-                Assert.Equal(new[] { 12.5, 320, 9 }, new[] { fields[0, 2], fields[1, 2], fields[2, 2] });
-                form.Call("timerPackets_Tick");
-                Assert.Equal("3", form.Get<Label>("labelPacketData").Text);
-                form.Call("comboBoxDataSelect_MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-                Assert.Equal(new[] { "1", "2", "3" }, form.Get<ComboBox>("comboBoxDataSelect").Items.Cast<string>());
+                    Assert.Equal("12.5,320,9", form.Get<TextBox>("textBoxLatestData").Text.TrimEnd('\r'));
+                    double[,] fields = form.Get<double[,]>("resultRawBuffer");
+                    Assert.Equal(new[] { 12.5, 320, 9 }, new[] { fields[0, 2], fields[1, 2], fields[2, 2] });
+                    Assert.Equal(7, fields[2, 0]);
+                    form.Call("timerPackets_Tick");
+                    Assert.Equal("3", form.Get<Label>("labelPacketData").Text);
+                    form.Call("comboBoxDataSelect_MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    Assert.Equal(new[] { "1", "2", "3" }, form.Get<ComboBox>("comboBoxDataSelect").Items.Cast<string>());
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
             }
         }
 
@@ -85,12 +97,13 @@ namespace UARTPLOT
                 DataGridView grid = form.Get<DataGridView>("dataGridView_LineData");
                 grid.Rows.Add("2", true, "Green", "Temp");
                 grid.Rows.Add("3", true, "Black", "");
+                grid.Rows.Add("1", true, "Red", "Temp");
                 form.Connect(Board.Port);
                 board.Send(form, "1,300,7", "2,310,8", "3,320,9");
                 form.Call("timerHR_Tick");
 
                 Chart chart = form.Get<Chart>("chartcontrolHR");
-                Assert.Equal(new[] { "Temp", "Line2" }, chart.Series.Select(s => s.Name));
+                Assert.Equal(new[] { "Temp", "Line2", "Line3" }, chart.Series.Select(s => s.Name));
                 Assert.Equal(Color.Green, chart.Series["Temp"].Color);
                 Assert.Equal(new double[] { 300, 310, 320 }, chart.Series["Temp"].Points.Select(p => p.YValues[0]));
                 Assert.Equal(new double[] { 0, 1, 2 }, chart.Series["Temp"].Points.Select(p => p.XValue));
@@ -132,13 +145,21 @@ namespace UARTPLOT
                 using (UartPlotter form = Plotter.Start())
                 {
                     form.Get<CheckBox>("checkBoxLog").Checked = true;
+                    // A file named Log keeps the log folder from being made.
+                    File.WriteAllText("Log", "");
+                    form.Get<ComboBox>("comboBox_SerialPortNames").Text = Board.Port;
+                    Assert.Equal("The port is not available", Plotter.MessageShownBy(() => form.Call("buttonConnect_Click")));
+                    Assert.Equal("Connect", form.Get<Button>("button_Connect").Text);
+                    Assert.All(PortBoxes, name => Assert.True(form.Get<ComboBox>(name).Enabled));
+                    File.Delete("Log");
+
                     form.Connect(Board.Port);
-                    board.Send(form, "1,300,7", "2,310,8");
+                    board.Send(form, "1,300,7\n2,310,8");
                     form.Call("timerHR_Tick");
                     form.Call("buttonConnect_Click");
                 }
                 string log = Assert.Single(Directory.GetFiles(Path.Combine(folder, "Log"), "UartPlotter_*.csv"));
-                Assert.Equal("1,300,7\r2,310,8\r", File.ReadAllText(log));
+                Assert.Equal("1,300,7" + Environment.NewLine + "2,310,8" + Environment.NewLine, File.ReadAllText(log));
             }
             finally
             {
