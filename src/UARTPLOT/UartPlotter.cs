@@ -26,12 +26,12 @@ namespace UARTPLOT
 
         public UartPlotter ()
         {
-            string[] rows = new string[65536];
+            string[] rows;
             InitializeComponent();
             chartcontrolHR.Series.Clear();
 
-            // Line 38 overwrites this with the Xlabel setting.
             comboBox_SerialPortNames.Text = UARTPlotter.Properties.Settings.Default.COMString;
+            // Overwritten below with the Xlabel setting.
             textBoxXlabel.Text = UARTPlotter.Properties.Settings.Default.XlabelString;
             comboBox_BaudRate.Text = UARTPlotter.Properties.Settings.Default.BaudRate;
             comboBox_DataBits.Text = UARTPlotter.Properties.Settings.Default.DataBits;
@@ -202,10 +202,9 @@ namespace UARTPLOT
                     dsiableBoxes();
                     if (checkBoxLog.Checked)
                     {
-                        DateTime date1 = DateTime.Now;
                         // A relative path, resolved against the current working directory. A new
                         // file is made per connect, named to the second.
-                        FileName = "Log\\UartPlotter_" + date1.ToString("yyyy_MM_dd_HH_mm_ss") + ".csv";
+                        FileName = "Log\\UartPlotter_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".csv";
                         System.IO.Directory.CreateDirectory("Log");
                         // A writer kept open by an automatic disconnect is closed before it is
                         // replaced. false overwrites any file of the same name.
@@ -316,7 +315,7 @@ namespace UARTPLOT
 
             for (i = 1; i < dataGridView_LineData.Rows.Count + 1; i++)
             {
-                if (System.Convert.ToBoolean((dataGridView_LineData.Rows[i - 1].Cells[1] as DataGridViewCheckBoxCell).Value))
+                if (System.Convert.ToBoolean(dataGridView_LineData.Rows[i - 1].Cells[1].Value))
                 {
                     if (dataGridView_LineData.Rows[i - 1].Cells[3].Value.ToString() != "" && chartcontrolHR.Series.IndexOf(dataGridView_LineData.Rows[i - 1].Cells[3].Value.ToString()) < 0)
                     {
@@ -399,7 +398,7 @@ namespace UARTPLOT
         {
             ushort i, y;
             string readBuffer;
-            string[] rawDataBuffer = new string[1024];
+            string[] rawDataBuffer;
 
                 // Keeps only the newest window. With a window of 1000 and a counter of 1005,
                 // samples 5..1004 move to 0..999 and the counter becomes 1000. The source is never
@@ -459,7 +458,7 @@ namespace UARTPLOT
 
                             for (y = 1; y < rawDataCount; y++)
                             {
-                                resultRawBuffer[(y-1), resultHRcounter] = Convert.ToDouble(rawDataBuffer[Convert.ToInt16(y - 1)], System.Globalization.CultureInfo.InvariantCulture);
+                                resultRawBuffer[(y-1), resultHRcounter] = Convert.ToDouble(rawDataBuffer[y - 1], System.Globalization.CultureInfo.InvariantCulture);
                             }
 
                             resultHRcounter++;
